@@ -101,8 +101,10 @@ namespace Ice.Lib.Framework
         void MergeRows(SearchOptions options, IEnumerable<DataRow> rows)
         {
             if (options.DataSetMode != DataSetMode.RowsDataSet) return;
+            view.dataView.Table.BeginLoadData();
             foreach (DataRow row in rows)
                 view.dataView.Table.LoadDataRow(row.ItemArray, LoadOption.OverwriteChanges);
+            view.dataView.Table.EndLoadData();
         }
 
         public virtual void TransactionLoad() { }
@@ -152,7 +154,7 @@ namespace Ice.Lib.Framework
             Controls.Add(toolbar);
         }
 
-        DataRow CurrentRow => (rows.Current as DataRowView)?.Row;
+        DataRow CurrentRow => rows.Count > 0 ? ((DataRowView)rows.Current).Row : null;
 
         void Run(Action action)
         {
@@ -163,7 +165,7 @@ namespace Ice.Lib.Framework
 
         void UpdateKeyFields()
         {
-            bool isNew = rows.Count > 0 && CurrentRow?.RowState == DataRowState.Added;
+            bool isNew = CurrentRow?.RowState == DataRowState.Added;
             foreach (EpiTextBox keyField in keyFields)
                 keyField.ReadOnly = trans.keyFieldDisabled && !isNew;
         }
@@ -190,7 +192,8 @@ namespace Ice.Lib.Framework
                 control.BindingContext = BindingContext;
                 if (control is EpiTextBox textBox)
                 {
-                    textBox.DataBindings.Add("Text", view.dataView, column, true, DataSourceUpdateMode.OnPropertyChanged);
+                    Binding text = textBox.DataBindings.Add("Text", view.dataView, column, true, DataSourceUpdateMode.OnPropertyChanged);
+                    text.BindingComplete += (s, e) => { if (e.Exception != null) { text.ReadValue(); MessageBox.Show(e.ErrorText, Text); } };
                     if (textBox.EpiKeyField) { keyFields.Add(textBox); keyColumn = column; }
                 }
                 else if (control is EpiUltraGrid grid)

@@ -24,14 +24,18 @@ namespace Erp.Services
 
         public void GetRows(DataTable into)
         {
+            into.BeginLoadData();
             foreach (DataRow row in Read(into).Rows) into.LoadDataRow(row.ItemArray, LoadOption.OverwriteChanges);
+            into.EndLoadData();
         }
 
         public void GetByID(string code, DataTable into)
         {
             DataRow row = Read(into).Rows.Find(code);
             if (row == null) throw new Exception("No COPAC Configuration is stored with PAC Code '" + code + "'.");
+            into.BeginLoadData();
             into.LoadDataRow(row.ItemArray, LoadOption.OverwriteChanges);
+            into.EndLoadData();
         }
 
         // Applies the added, changed and deleted rows; a failure stores nothing of the call.
