@@ -138,7 +138,7 @@ namespace Ice.Lib.Framework
     public class EpiBaseForm : Form
     {
         readonly EpiSingleViewTransaction trans;
-        readonly List<EpiTextBox> keyFields = new List<EpiTextBox>();
+        readonly List<EpiTextBox> fields = new List<EpiTextBox>();
         string keyColumn;
         CurrencyManager rows;
 
@@ -160,23 +160,27 @@ namespace Ice.Lib.Framework
         {
             try { action(); }
             catch (Exception ex) { MessageBox.Show(ex.Message, Text); }
-            UpdateKeyFields();
+            ShowCurrentRow();
         }
 
-        void UpdateKeyFields()
+        // Empties the fields when there is no current row; a key field is read-only unless the row is new.
+        void ShowCurrentRow()
         {
-            bool isNew = CurrentRow?.RowState == DataRowState.Added;
-            foreach (EpiTextBox keyField in keyFields)
-                keyField.ReadOnly = trans.keyFieldDisabled && !isNew;
+            DataRow row = CurrentRow;
+            foreach (EpiTextBox field in fields)
+            {
+                if (row == null) field.Text = "";
+                if (field.EpiKeyField) field.ReadOnly = trans.keyFieldDisabled && row?.RowState != DataRowState.Added;
+            }
         }
 
         protected override void OnLoad(EventArgs e)
         {
             trans.TransactionLoad();
             rows = (CurrencyManager)BindingContext[trans.view.dataView];
-            rows.CurrentChanged += (s, a) => UpdateKeyFields();
+            rows.CurrentChanged += (s, a) => ShowCurrentRow();
             Bind(this);
-            UpdateKeyFields();
+            ShowCurrentRow();
             base.OnLoad(e);
         }
 
@@ -194,7 +198,8 @@ namespace Ice.Lib.Framework
                 {
                     Binding text = textBox.DataBindings.Add("Text", view.dataView, column, true, DataSourceUpdateMode.OnPropertyChanged);
                     text.BindingComplete += (s, e) => { if (e.Exception != null) { text.ReadValue(); MessageBox.Show(e.ErrorText, Text); } };
-                    if (textBox.EpiKeyField) { keyFields.Add(textBox); keyColumn = column; }
+                    fields.Add(textBox);
+                    if (textBox.EpiKeyField) keyColumn = column;
                 }
                 else if (control is EpiUltraGrid grid)
                 {
