@@ -16,14 +16,14 @@ namespace Infragistics.Win
 
 namespace Infragistics.Win.UltraWinTabs
 {
-    public enum TabStyle { Default, Excel }
+    public enum TabStyle { Excel }
 }
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public enum HeaderClickAction { Default, SortSingle }
-    public enum ViewStyle { SingleBand, MultiBand }
-    public enum ViewStyleBand { Vertical, OutlookGroupBy }
+    public enum HeaderClickAction { SortSingle }
+    public enum ViewStyle { SingleBand }
+    public enum ViewStyleBand { OutlookGroupBy }
     public enum UpdateMode { OnCellChange }
 
     public class ColumnHeader
@@ -91,9 +91,9 @@ namespace Infragistics.Win.UltraWinGrid
 
 namespace Infragistics.Win.UltraWinDock
 {
-    public enum DockedLocation { DockedTop, DockedBottom, DockedLeft, DockedRight }
-    public enum ChildPaneStyle { HorizontalSplit, VerticalSplit, TabGroup }
-    public enum Location { Top, Bottom }
+    public enum DockedLocation { DockedBottom }
+    public enum ChildPaneStyle { HorizontalSplit, TabGroup }
+    public enum Location { Top }
 
     public abstract class DockablePaneBase
     {
