@@ -101,6 +101,7 @@ namespace Ice.Lib.Framework
         void MergeRows(SearchOptions options, IEnumerable<DataRow> rows)
         {
             if (options.DataSetMode != DataSetMode.RowsDataSet) return;
+            // Held events: a bound field must not write back into the table while a row goes in.
             view.dataView.Table.BeginLoadData();
             foreach (DataRow row in rows)
                 view.dataView.Table.LoadDataRow(row.ItemArray, LoadOption.OverwriteChanges);

@@ -22,20 +22,24 @@ namespace Erp.Services
             return store.Tables[schema.TableName];
         }
 
-        public void GetRows(DataTable into)
+        // Loads the rows over their copies in the table, with its events held until all are in.
+        static void Load(DataTable into, params DataRow[] rows)
         {
             into.BeginLoadData();
-            foreach (DataRow row in Read(into).Rows) into.LoadDataRow(row.ItemArray, LoadOption.OverwriteChanges);
+            foreach (DataRow row in rows) into.LoadDataRow(row.ItemArray, LoadOption.OverwriteChanges);
             into.EndLoadData();
+        }
+
+        public void GetRows(DataTable into)
+        {
+            Load(into, Read(into).Select());
         }
 
         public void GetByID(string code, DataTable into)
         {
             DataRow row = Read(into).Rows.Find(code);
             if (row == null) throw new Exception("No COPAC Configuration is stored with PAC Code '" + code + "'.");
-            into.BeginLoadData();
-            into.LoadDataRow(row.ItemArray, LoadOption.OverwriteChanges);
-            into.EndLoadData();
+            Load(into, row);
         }
 
         // Applies the added, changed and deleted rows; a failure stores nothing of the call.
