@@ -9,7 +9,7 @@ namespace Erp.Adapters
     /// <summary>
     /// Carries the screen's data between the transaction and the COPACConfiguration business object.
     /// </summary>
-    public class COPACConfigurationAdapter
+    public class COPACConfigurationAdapter : IDisposable
     {
         Erp.Services.COPACConfigurationService service;
 
@@ -74,6 +74,14 @@ namespace Erp.Adapters
         public void ClearList()
         {
             COPACConfigurationList.Clear();
+        }
+
+        /// <summary>Drops the connection to the business object and releases the data sets.</summary>
+        public void Dispose()
+        {
+            service = null;
+            COPACConfigurationData.Dispose();
+            COPACConfigurationList.Dispose();
         }
     }
 }

@@ -77,6 +77,7 @@ namespace Erp.UI.App.COPACConfigurationEntry
 
         public override void Dispose(bool disposing)
         {
+            if (disposing && adapter != null) adapter.Dispose();
             base.Dispose(disposing);
         }
     }
