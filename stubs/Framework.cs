@@ -112,10 +112,10 @@ namespace Ice.Lib.Framework
         protected internal virtual void OnButtonClick(string EpiBinding) { }
         protected internal virtual void GetNew() { }
         protected internal virtual void Update() { }
-        protected internal virtual void InvokeSearch(SearchOptions o) { }
+        protected internal virtual void InvokeSearch(SearchOptions options) { }
         protected internal virtual void ShowSearch(SearchOptions options, Action<SearchResults> callback) { }
-        protected internal virtual void GetByID(string s) { }
-        protected internal virtual void Delete(DataRow dr) { }
+        protected internal virtual void GetByID(string code) { }
+        protected internal virtual void Delete(DataRow row) { }
         protected internal virtual void ClearDataSets() { }
         public void Dispose() { Dispose(true); }
         public virtual void Dispose(bool disposing) { }

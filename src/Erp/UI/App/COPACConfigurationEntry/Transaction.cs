@@ -30,9 +30,9 @@ namespace Erp.UI.App.COPACConfigurationEntry
             {
                 // Must match btnPACCode.EpiBinding on the detail panel.
                 case "COPACConfiguration.Search":
-                    Ice.Lib.Searches.SearchOptions searchOptions1 = new Ice.Lib.Searches.SearchOptions(Ice.Lib.Searches.SearchMode.ShowDialog);
-                    searchOptions1.DataSetMode = Ice.Lib.Searches.DataSetMode.RowsDataSet;
-                    this.OnInvokeSearch(searchOptions1);
+                    Ice.Lib.Searches.SearchOptions searchOptions = new Ice.Lib.Searches.SearchOptions(Ice.Lib.Searches.SearchMode.ShowDialog);
+                    searchOptions.DataSetMode = Ice.Lib.Searches.DataSetMode.RowsDataSet;
+                    this.OnInvokeSearch(searchOptions);
                     break;
             }
         }
@@ -47,9 +47,9 @@ namespace Erp.UI.App.COPACConfigurationEntry
             adapter.Update();
         }
 
-        protected override void InvokeSearch(Ice.Lib.Searches.SearchOptions o)
+        protected override void InvokeSearch(Ice.Lib.Searches.SearchOptions options)
         {
-            this.SearchResult = adapter.InvokeSearch(o);
+            this.SearchResult = adapter.InvokeSearch(options);
         }
 
         protected override void ShowSearch(Ice.Lib.Searches.SearchOptions options, System.Action<Ice.Lib.Searches.SearchResults> callback)
@@ -57,14 +57,14 @@ namespace Erp.UI.App.COPACConfigurationEntry
             adapter.ShowSearch(options, callback);
         }
 
-        protected override void GetByID(string s)
+        protected override void GetByID(string code)
         {
-            adapter.GetByID(s);
+            adapter.GetByID(code);
         }
 
-        protected override void Delete(System.Data.DataRow dr)
+        protected override void Delete(System.Data.DataRow row)
         {
-            adapter.Delete(dr);
+            adapter.Delete(row);
         }
 
         protected override void ClearDataSets()
